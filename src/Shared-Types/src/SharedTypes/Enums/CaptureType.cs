@@ -1,0 +1,7 @@
+namespace SharedTypes.Enums
+{
+    public enum CaptureType {
+        Verify,
+        Enrol
+    }
+}

@@ -1,0 +1,12 @@
+namespace SharedTypes.Enums
+{
+    public enum FpcImageFormat
+    {
+        Bir,
+        Png,
+        Jpeg,
+        Raw,
+        Csv,
+        Unknown
+    }
+}

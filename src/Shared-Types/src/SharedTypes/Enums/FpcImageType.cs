@@ -1,0 +1,12 @@
+namespace SharedTypes.Enums
+{
+    public enum FpcImageType
+    {
+        FpcImageNormal = 1,
+        FpcImageTestChess,
+        FpcImageTestChessInv,
+        FpcImageTestWhite,
+        FpcImageTestBlack,
+        FpcImageTestNoBoost
+    }
+}

@@ -1,0 +1,9 @@
+namespace SharedTypes.Enums
+{
+    public enum VerifyProgress
+    {
+        NotStarted,
+        Started,
+        Done
+    }
+}

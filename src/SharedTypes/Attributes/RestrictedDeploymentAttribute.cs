@@ -1,0 +1,9 @@
+using System;
+
+namespace SharedTypes.Attributes
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public class RestrictedDeploymentAttribute : Attribute
+    {
+    }
+}

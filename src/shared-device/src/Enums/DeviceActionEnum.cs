@@ -1,0 +1,12 @@
+namespace Shared.Enums
+{
+    public enum DeviceActionEnum
+    {
+        DeviceConnected,
+        DeviceDisconnected,
+        SensorConnected,
+        SensorDisconnected,
+        DeviceAmountExceeded,
+        DeviceAlreadyConnected
+    }
+}
